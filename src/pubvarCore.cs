@@ -57,7 +57,7 @@ public partial class pubvar : MonoBehaviour
 	public static int[] myoptions = new int[6];
 	public static string xtarget, xoopt1, xoopt2, xoopt3, xoopt4;
 	public static pickRecord mypick = new pickRecord();
-	public static List<int> myasked = new List<int>();
+	private static List<int> myasked = new List<int>();
 	public static bool MyMsgBox, MyYNdiag, MyYesBtn;
 	public static int myRowWin = -1;
 	public static string[] remoteApps = { "TeamViewer", "AnyDesk", "mstsc", "winvnc", "x11vnc" };
