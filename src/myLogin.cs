@@ -40,6 +40,7 @@ public class myLogin
 	{
 		WWWForm form = new WWWForm();
 		form.AddField( "email", username);
+		form.AddField( "pwd", pubvar.stringOfPwd);
 
 		WWW w = new WWW( pubvar.LoginURL, form);
 		WWW w2 = new WWW( pubvar.LoginURL2, form);
@@ -51,6 +52,7 @@ public class myLogin
 			form5.AddField("email", pubvar.atxt2);
 			WWW w5 = new WWW( pubvar.LoginURL, form5);
 			yield return w5;
+			if (w5.error != null) {pubvar.myMsg = pubvar.StrTable[71]; yield break;}  //"Connection Error!";
 			DBreturnInvigilator = w5.text;
 			if (DBreturnInvigilator[0] == '-')
 				{
@@ -64,10 +66,12 @@ public class myLogin
 			form4.AddField("xcert", pubvar.atxt1);
 			WWW w4 = new WWW(pubvar.getCertURL, form4);
 			yield return w4;
+			if (w4.error != null) {pubvar.myMsg = pubvar.StrTable[71]; yield break;}  //"Connection Error!";
 			DBreturnGetCertStr = w4.text;
 			if (DBreturnGetCertStr[0] == '-')
 				{
 					pubvar.myMsg = pubvar.StrTable[15]; //"CERT SERVER Connection Error!";
+					yield break;
 				}
 			else
 				{
@@ -76,7 +80,7 @@ public class myLogin
 					for (int k = 0; k < (rntCert.Length - 2); k++) 
 						{rntCert[k] = rntCert[k].Substring(1, (rntCert[k].Length-2));}
 					xcertscodeid = rntCert[0];
-					xdateStart = rntCert[1].Substring(0,4)+rntCert[1].Substring(5,2)+rntCert[1].Substring(8,2);
+					xdateStart = rntCert[1].Length == 0 ? string.Empty : rntCert[1].Substring(0,4)+rntCert[1].Substring(5,2)+rntCert[1].Substring(8,2);
 					 if (xdateStart.Length == 0)
 					 {
 					     pubvar.myMsg = pubvar.StrTable[13];  //" Next Integration Test is not scheduled!";
@@ -91,7 +95,7 @@ public class myLogin
 				}
 		}    
 		yield return w;
-		if (w.error != null) pubvar.myMsg = pubvar.StrTable[71];  //"Connection Error!";
+		if (w.error != null) {pubvar.myMsg = pubvar.StrTable[71]; yield break;}  //"Connection Error!";
 
 		yield return w2;	
 		DBreturnStr = w.text;
@@ -121,7 +125,7 @@ public class myLogin
 				pubvar.myNmFmt = rntstr[12];
 				myHaveReadIt = rntstr[13];
 				if(pubvar.atxt1 != string.Empty && pubvar.xmode == 0) rntstr[4] = "000000000000000000000000000000";
-				if (rntstr[1] == pubvar.stringOfPwd) 
+				if (rntstr[1] == "1") // the server checked the password: "1" when it is right
 				{
 					pubvar.myMsg = pubvar.StrTable[18]; //"Login ok!";
 					if(rntstr[4].Length != 30) {pubvar.myMsg = pubvar.StrTable[154]; yield break;}

@@ -26,7 +26,8 @@ public class LoginTests : IDisposable
 			"VALID,2000-01-01,2999-12-31,00:00:00,23:59:59,000000000000000000000000000201,30,12",
 			"OLD,2020-01-01,2020-12-31,00:00:00,23:59:59,000000000000000000000000000201,30,5",
 			"HOURS,2000-01-01,2999-12-31," + hours + ",000000000000000000000000000201,30,5",
-			"FULL,2000-01-01,2999-12-31,00:00:00,23:59:59,000000000000000000000000000201,10,10" });
+			"FULL,2000-01-01,2999-12-31,00:00:00,23:59:59,000000000000000000000000000201,10,10",
+			"UNSET,,,00:00:00,23:59:59,000000000000000000000000000201,30,0" });
 		int port = FreePort();
 		server = LoginServer.Start(port, Path.Combine(dir, "users.txt"), Path.Combine(dir, "certs.txt"));
 		PointAt(port);
@@ -58,20 +59,23 @@ public class LoginTests : IDisposable
 	}
 
 	// As the sign-in screen and Unity run it.
-	private static void SignIn(string email, string pwd, string cert = null, string invigilator = null)
+	private static myLogin SignIn(string email, string pwd, string cert = null, string invigilator = null)
 	{
 		pubvar.stringOfPwd = pwd;
 		pubvar.xmode = cert == null ? 0 : 2;
 		pubvar.atxt1 = cert ?? string.Empty;
 		pubvar.atxt2 = invigilator ?? string.Empty;
-		new MonoBehaviour().StartCoroutine(new myLogin().LoginToDB(email));
+		myLogin login = new myLogin();
+		new MonoBehaviour().StartCoroutine(login.LoginToDB(email));
+		return login;
 	}
 
 	[Fact]
 	public void UserSignsIn()
 	{
-		SignIn("amy@example.com", "amy123");
+		myLogin login = SignIn("amy@example.com", "amy123");
 		Assert.Equal("Welcome, Amy", pubvar.myMsg);
+		Assert.DoesNotContain("amy123", login.rntstr);
 		Assert.Equal(1, pubvar.LoginSuccessFlag);
 		Assert.Equal("selecttestScene", Application.loadedLevelName);
 		Assert.Equal(4, pubvar.numOnLine);
@@ -96,6 +100,7 @@ public class LoginTests : IDisposable
 	[InlineData("ben@example.com", "ben456", "OLD", 19, true)]
 	[InlineData("ben@example.com", "ben456", "HOURS", 20, true)]
 	[InlineData("ben@example.com", "ben456", "FULL", 21, true)]
+	[InlineData("ben@example.com", "ben456", "UNSET", 13, false)]
 	public void RefusedSignInsSayWhy(string email, string pwd, string cert, int msg, bool certRefused)
 	{
 		SignIn(email, pwd, cert, msg == 172 ? "nobody@example.com" : "teacher@example.com");
@@ -108,11 +113,13 @@ public class LoginTests : IDisposable
 		}
 	}
 
-	[Fact]
-	public void UnreachableServerIsAConnectionError()
+	[Theory]
+	[InlineData(null)]
+	[InlineData("VALID")]
+	public void UnreachableServerIsAConnectionError(string cert)
 	{
 		PointAt(FreePort());
-		SignIn("amy@example.com", "amy123");
+		SignIn("amy@example.com", "amy123", cert, "teacher@example.com");
 		Assert.Equal(pubvar.StrTable[71], pubvar.myMsg);
 		Assert.Null(Application.loadedLevelName);
 	}

@@ -42,7 +42,8 @@ public static class LoginServer
 		switch (c.Request.Url.AbsolutePath)
 		{
 			case "/login":
-				answer = Find(usersFile, ';', form["email"], f => "[[\"" + string.Join("\";\"", f) + "\"]]");
+				// the password is checked here and never sent: field 1 is "1" when the posted pwd is right, else "0"
+				answer = Find(usersFile, ';', form["email"], f => "[[\"" + string.Join("\";\"", f.Select((x, i) => i != 1 ? x : x == form["pwd"] ? "1" : "0")) + "\"]]");
 				break;
 			case "/datetime":
 				answer = DateTime.Now.ToString("yyyyMMdd HHmmss");
