@@ -192,7 +192,12 @@ public partial class pubvar : MonoBehaviour
 	{
 		foreach (string x in remoteApps)
 			foreach (System.Diagnostics.Process p in System.Diagnostics.Process.GetProcessesByName(x))
-				p.Kill();
+				using (p)
+				{
+					try { p.Kill(); }
+					catch (System.ComponentModel.Win32Exception) { } // one that this user may not end, or that is ending
+					catch (System.InvalidOperationException) { } // one that has ended already
+				}
 	}
 
 	// The status line, then the pop-ups that are open.
