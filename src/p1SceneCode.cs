@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class p1SceneCode : MonoBehaviour {
 	
-	private pubvar xxx = new pubvar();
+	private pubvar myPubvar = new pubvar();
 	private HHFtimer myTimer = new HHFtimer();
 	int xitembase = 0;
 	private bool pictureFlag = false;
@@ -26,14 +26,14 @@ public class p1SceneCode : MonoBehaviour {
 	void Start () {
 		
 		pubvar.myScreenW = Screen.width;
-		xxx.AdjScale();
+		myPubvar.AdjScale();
         if (pubvar.xmode == 2) pubvar.PreventRemoteControl();
         pubvar.xitem = 0;
         pubvar.oxs[0,testnum] = 0;
         pubvar.oxs[1,testnum] = 0;
         pubvar.oxs[2,testnum] = 0;
         pubvar.xEnd = false;
-        if(xxx.GenItems(false, testnum)) p1test();
+        if(myPubvar.GenItems(false, testnum)) p1test();
         pubvar.timeRemaining = pubvar.timeLimit[testnum];
         pubvar.MyMsgBox = true; // show remote control Message Box
 	}
@@ -45,7 +45,7 @@ public class p1SceneCode : MonoBehaviour {
         if (pubvar.xEnd == false && myTimer.TestXOver() == true)
         {
             pubvar.xEnd = true;
-            xxx.EndofTestX(testnum); //SyntaxTest
+            myPubvar.EndofTestX(testnum); //SyntaxTest
         }
 
 	}
@@ -85,11 +85,11 @@ public class p1SceneCode : MonoBehaviour {
 		GUI.Label(new Rect(pubvar.deltaW + 40,202,pubvar.baseW-200,100),pubvar.xtarget, guiStyle);
 
         
-        if (GUI.Button(new Rect(pubvar.deltaW + pubvar.baseW - 100, 200, 60, 40), btn2Texture, testGUIskin.customStyles[1])) xxx.ResetAllmyWin(0);
-        if (GUI.Button(new Rect(pubvar.deltaW + pubvar.baseW - 100, 300, 60, 40), btn2Texture, testGUIskin.customStyles[1])) xxx.ResetAllmyWin(1);
-        if (GUI.Button(new Rect(pubvar.deltaW + pubvar.baseW - 100, 345, 60, 40), btn2Texture, testGUIskin.customStyles[1])) xxx.ResetAllmyWin(2);
-        if (GUI.Button(new Rect(pubvar.deltaW + pubvar.baseW - 100, 390, 60, 40), btn2Texture, testGUIskin.customStyles[1])) xxx.ResetAllmyWin(3);
-        if (GUI.Button(new Rect(pubvar.deltaW + pubvar.baseW - 100, 435, 60, 40), btn2Texture, testGUIskin.customStyles[1])) xxx.ResetAllmyWin(4);
+        if (GUI.Button(new Rect(pubvar.deltaW + pubvar.baseW - 100, 200, 60, 40), btn2Texture, testGUIskin.customStyles[1])) myPubvar.ResetAllmyWin(0);
+        if (GUI.Button(new Rect(pubvar.deltaW + pubvar.baseW - 100, 300, 60, 40), btn2Texture, testGUIskin.customStyles[1])) myPubvar.ResetAllmyWin(1);
+        if (GUI.Button(new Rect(pubvar.deltaW + pubvar.baseW - 100, 345, 60, 40), btn2Texture, testGUIskin.customStyles[1])) myPubvar.ResetAllmyWin(2);
+        if (GUI.Button(new Rect(pubvar.deltaW + pubvar.baseW - 100, 390, 60, 40), btn2Texture, testGUIskin.customStyles[1])) myPubvar.ResetAllmyWin(3);
+        if (GUI.Button(new Rect(pubvar.deltaW + pubvar.baseW - 100, 435, 60, 40), btn2Texture, testGUIskin.customStyles[1])) myPubvar.ResetAllmyWin(4);
 
 		guiStyle3 = GUI.skin.button;
 		guiStyle3.fontSize = 36;
@@ -130,9 +130,9 @@ public class p1SceneCode : MonoBehaviour {
 				
 		GUI.Label(new Rect(pubvar.deltaW+730,160,250,32), pubvar.StrTable[1]+myTimer.timeStr(pubvar.timeRemaining), guiStyle); // countdown
 		
-		xxx.showRightWrong(35,500,testnum,guiStyle); // SyntaxTest
+		myPubvar.showRightWrong(35,500,testnum,guiStyle); // SyntaxTest
 
-		xy2 = xxx.CngBtnTxt(testnum);
+		xy2 = myPubvar.CngBtnTxt(testnum);
 
 		guiStyle2 = GUI.skin.button;
 		guiStyle2.fontSize = 32;
@@ -143,7 +143,7 @@ public class p1SceneCode : MonoBehaviour {
 				{
 					if (pubvar.MyYNdiag == false) pubvar.MyYNdiag = true;
 				}
-				xxx.JmpNxtTstScn(testnum, guiStyle2);
+				myPubvar.JmpNxtTstScn(testnum, guiStyle2);
 			}	
 
 		if (pubvar.xEnd == false)
@@ -151,14 +151,14 @@ public class p1SceneCode : MonoBehaviour {
 			if (pubvar.MyYNdiag == true)
 			{
 				pubvar.myMsg = pubvar.StrTable[155]; //"Leave this test before time is up?";
-				xxx.myDrawYNWin();
+				myPubvar.myDrawYNWin();
 			}
 
 		}
 		
 		if (pubvar.MyYesBtn == true)
 		   {
-			xxx.JmpNxtTstScn(testnum, guiStyle2);
+			myPubvar.JmpNxtTstScn(testnum, guiStyle2);
 		   }
 		
 		pubvar.LowTitle2( guiStyle);
@@ -207,11 +207,11 @@ public class p1SceneCode : MonoBehaviour {
         else { pubvar.oxs[1, tt]++; pubvar.mypick.rightwrong[tp2] = false; }
         pubvar.mypick.youranswer[tp2] = x1.ToString();
 
-		if (xxx.GenItems(false, testnum)==true) p1test();
+		if (myPubvar.GenItems(false, testnum)==true) p1test();
 		else 
 		{
             pubvar.xEnd = true;
-		    xxx.EndofTestX(tt);
+		    myPubvar.EndofTestX(tt);
         }
     }
 
