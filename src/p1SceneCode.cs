@@ -6,7 +6,7 @@ public class p1SceneCode : MonoBehaviour {
 	private HHFtimer myTimer = new HHFtimer();
 	int xitembase = 0;
 	private bool pictureFlag = false;
-	private int testnum = 1; // WrittenTest => SyntaxTest
+	private int testnum = 1; // SyntaxTest
 	
     public	Texture2D   specIcon;
 	public	Texture2D	p2Texture;	
@@ -17,7 +17,7 @@ public class p1SceneCode : MonoBehaviour {
 	private GUIStyle guiStyle = new GUIStyle();
 	private GUIStyle guiStyle2 = new GUIStyle();
 	private GUIStyle guiStyle3 = new GUIStyle();
-	private string xy1, xy2;
+	private string myBtnTxt;
     public Texture2D sntpic;
     private int picOffset;
 
@@ -132,12 +132,12 @@ public class p1SceneCode : MonoBehaviour {
 		
 		myPubvar.showRightWrong(35,500,testnum,guiStyle); // SyntaxTest
 
-		xy2 = myPubvar.CngBtnTxt(testnum);
+		myBtnTxt = myPubvar.CngBtnTxt(testnum);
 
 		guiStyle2 = GUI.skin.button;
 		guiStyle2.fontSize = 32;
 		guiStyle2.alignment = TextAnchor.MiddleCenter;
-		if (GUI.Button(new Rect(pubvar.deltaW + 208 , 625 , 200, 50), xy2, guiStyle2))
+		if (GUI.Button(new Rect(pubvar.deltaW + 208 , 625 , 200, 50), myBtnTxt, guiStyle2))
 			{
 				if (pubvar.xEnd == false)
 				{
@@ -173,17 +173,17 @@ public class p1SceneCode : MonoBehaviour {
 		pubvar.xoopt2 = pubvar.mydic.engword[pubvar.myoptions[2]];
 		pubvar.xoopt3 = pubvar.mydic.engword[pubvar.myoptions[3]];
 		pubvar.xoopt4 = pubvar.mydic.engword[pubvar.myoptions[4]];
-		int tp2 = pubvar.xitem + xitembase;
-        pubvar.mypick.tx[tp2] = pubvar.myoptions[5];
-        pubvar.mypick.pwid[tp2] = pubvar.myoptions[0];
-        pubvar.mypick.myopt1num[tp2] = pubvar.myoptions[1];
-        pubvar.mypick.myopt1[tp2] = pubvar.xoopt1;
-        pubvar.mypick.myopt2num[tp2] = pubvar.myoptions[2];
-        pubvar.mypick.myopt2[tp2] = pubvar.xoopt2;
-        pubvar.mypick.myopt3num[tp2] = pubvar.myoptions[3];
-        pubvar.mypick.myopt3[tp2] = pubvar.xoopt3;
-        pubvar.mypick.myopt4num[tp2] = pubvar.myoptions[4];
-        pubvar.mypick.myopt4[tp2] = pubvar.xoopt4;
+		int pickIdx = pubvar.xitem + xitembase;
+        pubvar.mypick.tx[pickIdx] = pubvar.myoptions[5];
+        pubvar.mypick.pwid[pickIdx] = pubvar.myoptions[0];
+        pubvar.mypick.myopt1num[pickIdx] = pubvar.myoptions[1];
+        pubvar.mypick.myopt1[pickIdx] = pubvar.xoopt1;
+        pubvar.mypick.myopt2num[pickIdx] = pubvar.myoptions[2];
+        pubvar.mypick.myopt2[pickIdx] = pubvar.xoopt2;
+        pubvar.mypick.myopt3num[pickIdx] = pubvar.myoptions[3];
+        pubvar.mypick.myopt3[pickIdx] = pubvar.xoopt3;
+        pubvar.mypick.myopt4num[pickIdx] = pubvar.myoptions[4];
+        pubvar.mypick.myopt4[pickIdx] = pubvar.xoopt4;
 
         if (pubvar.mydic.photox[pubvar.myoptions[0]] != string.Empty)
         {
@@ -198,14 +198,14 @@ public class p1SceneCode : MonoBehaviour {
         }
 	}
 	
-	void modifyoxs(int tt, int x1, string y1)
+	void modifyoxs(int tt, int optnum, string opttxt)
 	{
 		
-        int tp2 = pubvar.xitem + xitembase;
+        int pickIdx = pubvar.xitem + xitembase;
 		StopAllCoroutines();
-        if (pubvar.myoptions[0] == pubvar.myoptions[x1]) { pubvar.oxs[0, tt]++; pubvar.mypick.rightwrong[tp2] = true; }
-        else { pubvar.oxs[1, tt]++; pubvar.mypick.rightwrong[tp2] = false; }
-        pubvar.mypick.youranswer[tp2] = x1.ToString();
+        if (pubvar.myoptions[0] == pubvar.myoptions[optnum]) { pubvar.oxs[0, tt]++; pubvar.mypick.rightwrong[pickIdx] = true; }
+        else { pubvar.oxs[1, tt]++; pubvar.mypick.rightwrong[pickIdx] = false; }
+        pubvar.mypick.youranswer[pickIdx] = optnum.ToString();
 
 		if (myPubvar.GenItems(false, testnum)==true) p1test();
 		else 
