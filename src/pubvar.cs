@@ -8,9 +8,6 @@ public partial class pubvar : MonoBehaviour
 
     public void initMydic()
     {
-        int ans;
-        ans = TotalNumVoc;
-
         myint = myinttmp;
 
         //1
