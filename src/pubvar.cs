@@ -1110,7 +1110,7 @@ public partial class pubvar : MonoBehaviour
         mydic.preferitems[122] = "149,130,343,37";
         //123
         mydic.wid[123] = 123;
-        mydic.sntid[123] = diaMaxFixedID;
+        mydic.sntid[123] = 128;
         mydic.engword[123] = "I've given her the message, Mr. Albert.";
         mydic.chnword[123] = "我已經留訊息給她，艾伯特先生。";
         mydic.fn[123] = "S128";
@@ -1154,14 +1154,14 @@ public partial class pubvar : MonoBehaviour
         mydic.avoiditems[127] = "";
         mydic.preferitems[127] = "131,147";
         //128
-        mydic.wid[diaMaxFixedID] = diaMaxFixedID;
-        mydic.sntid[diaMaxFixedID] = 133;
-        mydic.engword[diaMaxFixedID] = "May I take a message?";
-        mydic.chnword[diaMaxFixedID] = "我可以留言嗎？";
-        mydic.fn[diaMaxFixedID] = "S133";
-        mydic.photox[diaMaxFixedID] = "";
-        mydic.avoiditems[diaMaxFixedID] = "134";
-        mydic.preferitems[diaMaxFixedID] = "136";
+        mydic.wid[128] = 128;
+        mydic.sntid[128] = 133;
+        mydic.engword[128] = "May I take a message?";
+        mydic.chnword[128] = "我可以留言嗎？";
+        mydic.fn[128] = "S133";
+        mydic.photox[128] = "";
+        mydic.avoiditems[128] = "134";
+        mydic.preferitems[128] = "136";
         //129
         mydic.wid[129] = 129;
         mydic.sntid[129] = 134;
